@@ -1,5 +1,5 @@
 using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
+using System.Data.Entity.ModelConfiguration.Conventions;
 
 namespace BelneLio
 {
@@ -12,7 +12,13 @@ namespace BelneLio
 
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            throw new UnintentionalCodeFirstException();
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+            modelBuilder.Entity<Autor>().HasKey(a => a.intIdAutor).HasOptional(a => a.Persona).WithMany(p => p.Autor).HasForeignKey(a => a.idPersona);
+            modelBuilder.Entity<Genero>().HasKey(g => g.intIdGenero);
+            modelBuilder.Entity<Persona>().HasKey(p => p.intIdPersona);
+            modelBuilder.Entity<Usuario>().HasKey(u => u.intIdUsuario);
+            modelBuilder.Entity<Libro>().HasKey(l => l.intIdLibor);
+            modelBuilder.Entity<CarritoUsuario>().HasKey(c => new { c.intidLibro, c.intIdUsuario }).HasRequired(c => c.Libro).WithMany(l => l.CarritoUsuario).HasForeignKey(c => c.intidLibro);
         }
 
         public virtual DbSet<Autor> Autor { get; set; }

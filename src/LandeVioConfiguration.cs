@@ -1,0 +1,16 @@
+using System.Data.Entity;
+using System.Data.Entity.Core.Common;
+using System.Data.SQLite;
+using System.Data.SQLite.EF6;
+
+namespace BelneLio
+{
+    public class LandeVioConfiguration : DbConfiguration
+    {
+        public LandeVioConfiguration()
+        {
+            this.SetProviderFactory("System.Data.SQLite", SQLiteFactory.Instance);
+            this.SetProviderServices("System.Data.SQLite", (DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices)));
+        }
+    }
+}
